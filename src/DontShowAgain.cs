@@ -14,10 +14,10 @@ public class DontShowAgain : MonoBehaviour {
 	{
 		if(PlayerPrefs.HasKey("Show Again"))
 		{
-			int x= PlayerPrefs.GetInt("Show Again");
-			print(x);
+			int savedShowAgain= PlayerPrefs.GetInt("Show Again");
+			print(savedShowAgain);
 			// A saved 0 skips this screen to sceneName; a missing key or 1 keeps it.
-			if(x == 0)
+			if(savedShowAgain == 0)
 			{
 				Application.LoadLevel(sceneName);
 			}
